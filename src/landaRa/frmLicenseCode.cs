@@ -41,7 +41,7 @@ namespace LandaRa
                     break;
                 case LicenseRequest.Support:
                     this.Text = "Support Agreement";
-                    lbBuy.Text = "Visit our ste and buy support agreement";
+                    lbBuy.Text = "Visit our site and buy support agreement";
                     lblInnerCode.Text = "Send this code to support@vendor.example";
                     lblLicenseCode.Text = "Enter received support key";
                     break;
