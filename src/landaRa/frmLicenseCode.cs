@@ -22,11 +22,11 @@ namespace LandaRa
         private LicenseRequest mRequestType;
         private string mKey = "";
         public string Key { get { return mKey; } }
-        private byte[] ba;
+        private byte[] mSecret;
 
-        public frmLicenseCode(ProductInfo prod,LicenseRequest reqType,byte[] ba1)
+        public frmLicenseCode(ProductInfo prod,LicenseRequest reqType,byte[] secret)
         {
-            ba = ba1;
+            mSecret = secret;
             mProduct = prod;
             InitializeComponent();
             mRequestType = reqType;
@@ -51,7 +51,7 @@ namespace LandaRa
         private void frmLicenseCode_Load(object sender, EventArgs e)
         {
             Lorlevo.Helper.Crypto crypto = new Lorlevo.Helper.Crypto();
-            string sec = crypto.EncryptedString(System.Text.Encoding.ASCII.GetString(ba));
+            string sec = crypto.EncryptedString(System.Text.Encoding.ASCII.GetString(mSecret));
             
             LorlevoUtilities utility = new LorlevoUtilities();
             utility.SetCode(sec);     
