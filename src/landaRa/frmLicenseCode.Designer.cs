@@ -31,11 +31,11 @@ namespace LandaRa
             this.lblLicenseCode = new System.Windows.Forms.Label();
             this.tbInnerCode = new System.Windows.Forms.TextBox();
             this.lblInnerCode = new System.Windows.Forms.Label();
-            this.button2 = new System.Windows.Forms.Button();
+            this.bClose = new System.Windows.Forms.Button();
             this.bRegister = new System.Windows.Forms.Button();
             this.tbLicenseKey = new System.Windows.Forms.TextBox();
             this.pBuy = new System.Windows.Forms.Panel();
-            this.linkLabel1 = new System.Windows.Forms.LinkLabel();
+            this.lnkSite = new System.Windows.Forms.LinkLabel();
             this.lbBuy = new System.Windows.Forms.Label();
             this.pBuy.SuspendLayout();
             this.SuspendLayout();
@@ -67,15 +67,15 @@ namespace LandaRa
             this.lblInnerCode.TabIndex = 10;
             this.lblInnerCode.Text = "Send Order ID with this code to support@vendor.example";
             // 
-            // button2
+            // bClose
             // 
-            this.button2.DialogResult = System.Windows.Forms.DialogResult.Cancel;
-            this.button2.Location = new System.Drawing.Point(363, 156);
-            this.button2.Name = "button2";
-            this.button2.Size = new System.Drawing.Size(122, 23);
-            this.button2.TabIndex = 0;
-            this.button2.Text = "Close";
-            this.button2.UseVisualStyleBackColor = true;
+            this.bClose.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+            this.bClose.Location = new System.Drawing.Point(363, 156);
+            this.bClose.Name = "bClose";
+            this.bClose.Size = new System.Drawing.Size(122, 23);
+            this.bClose.TabIndex = 0;
+            this.bClose.Text = "Close";
+            this.bClose.UseVisualStyleBackColor = true;
             // 
             // bRegister
             // 
@@ -96,23 +96,23 @@ namespace LandaRa
             // 
             // pBuy
             // 
-            this.pBuy.Controls.Add(this.linkLabel1);
+            this.pBuy.Controls.Add(this.lnkSite);
             this.pBuy.Controls.Add(this.lbBuy);
             this.pBuy.Location = new System.Drawing.Point(12, 12);
             this.pBuy.Name = "pBuy";
             this.pBuy.Size = new System.Drawing.Size(419, 17);
             this.pBuy.TabIndex = 16;
             // 
-            // linkLabel1
+            // lnkSite
             // 
-            this.linkLabel1.AutoSize = true;
-            this.linkLabel1.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
-            this.linkLabel1.Location = new System.Drawing.Point(268, 0);
-            this.linkLabel1.Name = "linkLabel1";
-            this.linkLabel1.Size = new System.Drawing.Size(148, 17);
-            this.linkLabel1.TabIndex = 16;
-            this.linkLabel1.TabStop = true;
-            this.linkLabel1.Text = "http://www.vendor.example";
+            this.lnkSite.AutoSize = true;
+            this.lnkSite.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
+            this.lnkSite.Location = new System.Drawing.Point(268, 0);
+            this.lnkSite.Name = "lnkSite";
+            this.lnkSite.Size = new System.Drawing.Size(148, 17);
+            this.lnkSite.TabIndex = 16;
+            this.lnkSite.TabStop = true;
+            this.lnkSite.Text = "http://www.vendor.example";
             // 
             // lbBuy
             // 
@@ -132,7 +132,7 @@ namespace LandaRa
             this.ClientSize = new System.Drawing.Size(497, 191);
             this.Controls.Add(this.pBuy);
             this.Controls.Add(this.tbLicenseKey);
-            this.Controls.Add(this.button2);
+            this.Controls.Add(this.bClose);
             this.Controls.Add(this.bRegister);
             this.Controls.Add(this.lblLicenseCode);
             this.Controls.Add(this.tbInnerCode);
@@ -157,11 +157,11 @@ namespace LandaRa
         private System.Windows.Forms.Label lblLicenseCode;
         private System.Windows.Forms.TextBox tbInnerCode;
         private System.Windows.Forms.Label lblInnerCode;
-        private System.Windows.Forms.Button button2;
+        private System.Windows.Forms.Button bClose;
         private System.Windows.Forms.Button bRegister;
         private System.Windows.Forms.TextBox tbLicenseKey;
         private System.Windows.Forms.Panel pBuy;
-        private System.Windows.Forms.LinkLabel linkLabel1;
+        private System.Windows.Forms.LinkLabel lnkSite;
         private System.Windows.Forms.Label lbBuy;
     }
 }

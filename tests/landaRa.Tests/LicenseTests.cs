@@ -68,7 +68,7 @@ namespace LandaRa.Tests
                 Assert.Equal("Trial Extension", mDialogTitle);
                 Assert.Equal("TRIAL-KEY", tbKey.Text);
 
-                AnswerDialog("OTHER-KEY", "button2");
+                AnswerDialog("OTHER-KEY", "bClose");
                 Find<Button>(manager, "bSupport").PerformClick();
                 Assert.Equal("Support Agreement", mDialogTitle);
                 Assert.Equal("TRIAL-KEY", tbKey.Text);
